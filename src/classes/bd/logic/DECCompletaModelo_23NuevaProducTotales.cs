@@ -1,0 +1,75 @@
+using System;
+
+namespace P06MediadoresSegurosNET.classes.bd.logic
+{
+    /// <summary>
+    /// Clase usada para agrupar los totales del modelo 23 del DEC completa.
+    /// </summary>
+    public class DECCompletaModelo_23NuevaProducTotales
+    {
+        #region Atributos
+
+		/// <summary>
+		/// These totals are stored text; nothing here computes them from the new-production parts.
+		/// </summary>
+		private String primasIntermField;
+
+		private String porcenPrimaField;
+
+		private String comisionesDevengField;
+
+		private String honorariosProfField; 
+		#endregion
+
+		#region Propiedades
+
+		public String primasInterm
+		{
+			get
+			{
+				return this.primasIntermField;
+			}
+			set
+			{
+				this.primasIntermField = value;
+			}
+		}
+
+		public String porcenPrima
+		{
+			get
+			{
+				return this.porcenPrimaField;
+			}
+			set
+			{
+				this.porcenPrimaField = value;
+			}
+		}
+
+		public String comisionesDeveng
+		{
+			get
+			{
+				return this.comisionesDevengField;
+			}
+			set
+			{
+				this.comisionesDevengField = value;
+			}
+		}
+
+		public String honorariosProf
+		{
+			get
+			{
+				return this.honorariosProfField;
+			}
+			set
+			{
+				this.honorariosProfField = value;
+			}
+		}
+		#endregion
+    }
+}

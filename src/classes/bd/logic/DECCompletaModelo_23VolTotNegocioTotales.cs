@@ -1,0 +1,76 @@
+using System;
+
+namespace P06MediadoresSegurosNET.classes.bd.logic
+{
+    /// <summary>
+    /// Clase usada para agrupar los datos de los totales del modelo 23 del DEC completa.
+    /// </summary>
+	public class DECCompletaModelo_23VolTotNegocioTotales
+    {
+        #region Atributos
+
+		/// <summary>
+		/// These totals are stored, not added up from the individual and colectivo parts, so the
+		/// caller keeps them consistent.
+		/// </summary>
+		private String primasIntermField;
+
+		private String porcenPrimaField;
+
+		private String comisionesDevengField;
+
+		private String honorariosProfField;
+		#endregion
+
+		#region Propiedades
+
+		public String primasInterm
+		{
+			get
+			{
+				return this.primasIntermField;
+			}
+			set
+			{
+				this.primasIntermField = value;
+			}
+		}
+
+		public String porcenPrima
+		{
+			get
+			{
+				return this.porcenPrimaField;
+			}
+			set
+			{
+				this.porcenPrimaField = value;
+			}
+		}
+
+		public String comisionesDeveng
+		{
+			get
+			{
+				return this.comisionesDevengField;
+			}
+			set
+			{
+				this.comisionesDevengField = value;
+			}
+		}
+
+		public String honorariosProf
+		{
+			get
+			{
+				return this.honorariosProfField;
+			}
+			set
+			{
+				this.honorariosProfField = value;
+			}
+		}
+		#endregion
+    }
+}
