@@ -4,6 +4,8 @@ using System.Xml.Serialization;
 // Este código fuente se generó automáticamente mediante xsd, Versión=2.0.50727.42.
 // 
 
+namespace P06MediadoresSegurosNET
+{
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
 [System.SerializableAttribute()]
@@ -432,4 +434,6 @@ public class mediadorSegurosModelo_01 {
             this.entVinculadaField = value;
         }
     }
+}
+
 }

@@ -1,5 +1,4 @@
 using System;
-using P06MediadoresSegurosNET.classes.config;
 
 namespace P06MediadoresSegurosNET.classes.log
 {

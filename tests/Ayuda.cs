@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace P06MediadoresSegurosNET.Tests
+{
+    /// <summary>
+    /// Helpers shared by the tests: open the forms as the program does and answer their message
+    /// boxes.
+    /// </summary>
+    internal static class Ayuda
+    {
+        /// <summary>
+        /// Runs accion; every message box or dialog it opens is read by a WinForms timer, which runs
+        /// inside the modal loop, and closed with respuesta. Returns the message texts.
+        /// </summary>
+        public static List<String> Mensajes(Action accion, DialogResult respuesta = DialogResult.OK, Action<Form> alAbrir = null)
+        {
+            List<String> textos = new List<String>();
+            List<Form> propias = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                propias.Add(f);
+            }
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                List<Form> abiertas = new List<Form>();
+                foreach (Form f in Application.OpenForms)
+                {
+                    abiertas.Add(f);
+                }
+                foreach (Form f in abiertas)
+                {
+                    if (propias.Contains(f) || !f.Visible)
+                    {
+                        continue;
+                    }
+                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (texto != null)
+                    {
+                        textos.Add((String)texto.GetValue(f));
+                    }
+                    else if (alAbrir != null)
+                    {
+                        alAbrir(f);
+                    }
+                    f.DialogResult = respuesta;
+                }
+            };
+            timer.Start();
+            try
+            {
+                accion();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return textos;
+        }
+
+        public static Form2 Formulario(String tipo)
+        {
+            Form2 f2 = new Form2(tipo);
+            f2.Show();
+            return f2;
+        }
+
+        public static T Control<T>(Control padre, String nombre) where T : Control
+        {
+            Control[] encontrados = padre.Controls.Find(nombre, true);
+            return encontrados.Length == 0 ? null : (T)encontrados[0];
+        }
+
+        public static void Texto(Control padre, String nombre, String valor)
+        {
+            Control<TextBox>(padre, nombre).Text = valor;
+        }
+
+        /// <summary>
+        /// Fills the top fields with a valid year and key for the type.
+        /// </summary>
+        public static void Cabecera(Form2 f2, String tipo)
+        {
+            Texto(f2, "txtEjercicio", (DateTime.Now.Year - 1).ToString());
+            Texto(f2, "txtClaveInscrip", tipo + "-1234EUS");
+        }
+
+        public static String FicheroTemporal()
+        {
+            return Path.Combine(Path.GetTempPath(), "dec_" + Guid.NewGuid().ToString("N") + ".xml");
+        }
+
+        /// <summary>
+        /// Saves the declaration and opens it again in a new form of the same type.
+        /// </summary>
+        public static Form2 GuardarYAbrir(Form2 f2, String tipo)
+        {
+            String fichero = FicheroTemporal();
+            try
+            {
+                Mensajes(delegate { f2.guardarFichero(fichero); });
+                Form2 abierto = Formulario(tipo);
+                Mensajes(delegate { abierto.abrirFichero(fichero); });
+                return abierto;
+            }
+            finally
+            {
+                File.Delete(fichero);
+            }
+        }
+
+        /// <summary>
+        /// The text the report viewer shows for the declaration of the form.
+        /// </summary>
+        public static String Informe(Form2 f2)
+        {
+            using (Form3 f3 = new Form3(f2.construirDECCompleta()))
+            {
+                String texto = null;
+                List<String> errores = Mensajes(delegate { f3.Show(); texto = Control<TextBox>(f3, "txtInforme").Text; });
+                Xunit.Assert.Empty(errores);
+                return texto;
+            }
+        }
+
+        /// <summary>
+        /// The message Guardar shows for the form, or null when its rules pass.
+        /// </summary>
+        public static String ReglaGuardar(Form2 f2)
+        {
+            bool ok = true;
+            List<String> textos = Mensajes(delegate { ok = f2.validarDatos(); });
+            if (ok)
+            {
+                Xunit.Assert.Empty(textos);
+                return null;
+            }
+            return textos[0];
+        }
+    }
+}
