@@ -93,6 +93,71 @@ namespace P06MediadoresSegurosNET.Tests
             Texto(f2, "txtClaveInscrip", tipo + "-1234EUS");
         }
 
+        public static void Celda(Control padre, String rejilla, int fila, String columna, String valor)
+        {
+            DataGridView dgv = Control<DataGridView>(padre, rejilla);
+            while (dgv.Rows.Count <= fila + (dgv.AllowUserToAddRows ? 1 : 0))
+            {
+                dgv.Rows.Add();
+            }
+            dgv[columna, fila].Value = valor;
+        }
+
+        public static String Celda(Control padre, String rejilla, int fila, String columna)
+        {
+            object valor = Control<DataGridView>(padre, rejilla)[columna, fila].Value;
+            return valor == null ? null : valor.ToString();
+        }
+
+        /// <summary>
+        /// Leaves a text field as the user does: its Validated check runs.
+        /// </summary>
+        public static List<String> Salir(Control padre, String nombre, String valor)
+        {
+            TextBox txt = Control<TextBox>(padre, nombre);
+            txt.Text = valor;
+            return Mensajes(delegate
+            {
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txt, new object[] { EventArgs.Empty });
+            });
+        }
+
+        /// <summary>
+        /// Chooses a code in an address combo as the user does: opens its list, picks, closes it.
+        /// </summary>
+        public static List<String> Elegir(Control padre, String combo, String codigo)
+        {
+            ComboBox lista = Control<ComboBox>(Control<Control>(padre, combo), "cmbCombo");
+            MethodInfo abrir = typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo cerrar = typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance);
+            abrir.Invoke(lista, new object[] { EventArgs.Empty });
+            List<String> codigos = new List<String>();
+            foreach (System.Data.DataRowView fila in lista.Items)
+            {
+                codigos.Add(fila["Codigo"].ToString());
+            }
+            lista.SelectedValue = codigo;
+            cerrar.Invoke(lista, new object[] { EventArgs.Empty });
+            return codigos;
+        }
+
+        /// <summary>
+        /// The value a field has in the printed data set of a DECCompleta class (its first item).
+        /// </summary>
+        public static String Impreso(String informe, String clase, String campo)
+        {
+            String[] lineas = informe.Replace("\r", "").Split('\n');
+            int i = Array.IndexOf(lineas, "[P06MediadoresSegurosNET_classes_bd_logic_" + clase + "]");
+            for (i++; i > 0 && i < lineas.Length && !lineas[i].StartsWith("["); i++)
+            {
+                if (lineas[i].StartsWith("  " + campo + ": "))
+                {
+                    return lineas[i].Substring(campo.Length + 4);
+                }
+            }
+            return null;
+        }
+
         public static String FicheroTemporal()
         {
             return Path.Combine(Path.GetTempPath(), "dec_" + Guid.NewGuid().ToString("N") + ".xml");
