@@ -950,7 +950,7 @@ namespace P06MediadoresSegurosNET
             double total = 0;
             foreach (object elemento in elementos)
             {
-                total += num((String)elemento.GetType().GetProperty(propiedad).GetValue(elemento, null));
+                total += num(valor(elemento, propiedad));
             }
             return total;
         }
