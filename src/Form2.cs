@@ -761,26 +761,7 @@ namespace P06MediadoresSegurosNET
             cargarControles(grp21Nueva, m21.nuevaProduc);
             cargarGrid(dgv21PrimasPorEntidad, m21.primasPorEntidad);
 
-            List<DECCompletaRamoNoVida> filas = new List<DECCompletaRamoNoVida>();
-            foreach (mediadorSegurosRamoNoVida ramo in m.modelo_22 == null ? new mediadorSegurosRamoNoVida[0] : m.modelo_22)
-            {
-                DECCompletaRamoNoVida fila = new DECCompletaRamoNoVida();
-                fila.cod = ramo.cod;
-                if (ramo.volTotNegocio != null)
-                {
-                    fila.primaIntermVolTot = ramo.volTotNegocio.primaInterm;
-                    fila.comisionDevengVolTot = ramo.volTotNegocio.comisionDeveng;
-                    fila.honorarioProfVolTot = ramo.volTotNegocio.honorarioProf;
-                }
-                if (ramo.nuevaProduc != null)
-                {
-                    fila.primaIntermNueva = ramo.nuevaProduc.primaInterm;
-                    fila.comisionDevengNueva = ramo.nuevaProduc.comisionDeveng;
-                    fila.honorarioProfNueva = ramo.nuevaProduc.honorarioProf;
-                }
-                filas.Add(fila);
-            }
-            cargarGrid(dgv22RamoNoVida, filas);
+            cargarGrid(dgv22RamoNoVida, ramosEnFilas(m.modelo_22));
 
             mediadorSegurosModelo_23 m23 = m.modelo_23 == null ? new mediadorSegurosModelo_23() : m.modelo_23;
             mediadorSegurosModelo_23VolTotNegocio volTot23 = m23.volTotNegocio == null ? new mediadorSegurosModelo_23VolTotNegocio() : m23.volTotNegocio;
@@ -800,6 +781,33 @@ namespace P06MediadoresSegurosNET
             mediadorSegurosModelo_33 m33 = m.modelo_33 == null ? new mediadorSegurosModelo_33() : m.modelo_33;
             cargarControles(grp33Activo, m33.activo);
             cargarControles(grp33Pasivo, m33.pasivo);
+        }
+
+        /// <summary>
+        /// Los ramos no vida del XML como filas de la rejilla del modelo 2.2.
+        /// </summary>
+        private static List<DECCompletaRamoNoVida> ramosEnFilas(mediadorSegurosRamoNoVida[] ramos)
+        {
+            List<DECCompletaRamoNoVida> filas = new List<DECCompletaRamoNoVida>();
+            foreach (mediadorSegurosRamoNoVida ramo in ramos == null ? new mediadorSegurosRamoNoVida[0] : ramos)
+            {
+                DECCompletaRamoNoVida fila = new DECCompletaRamoNoVida();
+                fila.cod = ramo.cod;
+                if (ramo.volTotNegocio != null)
+                {
+                    fila.primaIntermVolTot = ramo.volTotNegocio.primaInterm;
+                    fila.comisionDevengVolTot = ramo.volTotNegocio.comisionDeveng;
+                    fila.honorarioProfVolTot = ramo.volTotNegocio.honorarioProf;
+                }
+                if (ramo.nuevaProduc != null)
+                {
+                    fila.primaIntermNueva = ramo.nuevaProduc.primaInterm;
+                    fila.comisionDevengNueva = ramo.nuevaProduc.comisionDeveng;
+                    fila.honorarioProfNueva = ramo.nuevaProduc.honorarioProf;
+                }
+                filas.Add(fila);
+            }
+            return filas;
         }
 
         #endregion
@@ -824,18 +832,14 @@ namespace P06MediadoresSegurosNET
             copiar(m, dec, importes);
             dec.tipoPer = esFisica ? Constantes.codF : Constantes.codJ;
 
-            List<DECCompletaRamoNoVida> ramos = new List<DECCompletaRamoNoVida>();
-            foreach (mediadorSegurosRamoNoVida ramo in m.modelo_22 == null ? new mediadorSegurosRamoNoVida[0] : m.modelo_22)
+            List<DECCompletaRamoNoVida> ramos = ramosEnFilas(m.modelo_22);
+            foreach (DECCompletaRamoNoVida fila in ramos)
             {
-                DECCompletaRamoNoVida fila = new DECCompletaRamoNoVida();
-                fila.cod = ramo.cod;
-                fila.primaIntermVolTot = Validaciones.formatearNum2Dec(ramo.volTotNegocio.primaInterm);
-                fila.comisionDevengVolTot = Validaciones.formatearNum2Dec(ramo.volTotNegocio.comisionDeveng);
-                fila.honorarioProfVolTot = Validaciones.formatearNum2Dec(ramo.volTotNegocio.honorarioProf);
-                fila.primaIntermNueva = Validaciones.formatearNum2Dec(ramo.nuevaProduc.primaInterm);
-                fila.comisionDevengNueva = Validaciones.formatearNum2Dec(ramo.nuevaProduc.comisionDeveng);
-                fila.honorarioProfNueva = Validaciones.formatearNum2Dec(ramo.nuevaProduc.honorarioProf);
-                ramos.Add(fila);
+                foreach (String propiedad in new String[] { "primaIntermVolTot", "comisionDevengVolTot", "honorarioProfVolTot",
+                    "primaIntermNueva", "comisionDevengNueva", "honorarioProfNueva" })
+                {
+                    asignar(fila, propiedad, Validaciones.formatearNum2Dec(valor(fila, propiedad)));
+                }
             }
             dec.modelo_22 = ramos.ToArray();
 
