@@ -205,6 +205,7 @@ namespace P06MediadoresSegurosNET
 			}
 			Form2 f2 = new Form2(tipoInscrip);
 			System.Windows.Forms.DialogResult dr = f2.ShowDialog();
+			f2.Dispose();
 			// Both OK and Cancel end the application. Any other dialog result leaves this
 			// selection form open so another type can be chosen.
 			if (dr == System.Windows.Forms.DialogResult.OK || dr == System.Windows.Forms.DialogResult.Cancel)

@@ -1377,6 +1377,7 @@ namespace P06MediadoresSegurosNET
         {
             Form3 f3 = new Form3(construirDECCompleta());
             f3.ShowDialog();
+            f3.Dispose();
         }
 
         private void btnSalir_Click(object sender, EventArgs e)

@@ -24,9 +24,11 @@ namespace P06MediadoresSegurosNET.Tests
                 Ayuda.Control<RadioButton>(f1, radio).Checked = true;
                 List<String> vistas = new List<String>();
                 bool conNif = false;
+                Form abierta = null;
                 Ayuda.Mensajes(delegate { Ayuda.Control<Button>(f1, "btnAceptar").PerformClick(); }, DialogResult.Retry,
                     delegate(Form f)
                     {
+                        abierta = f;
                         foreach (TabPage pagina in Ayuda.Control<TabControl>(f, "tabModelos").TabPages)
                         {
                             vistas.Add(pagina.Text);
@@ -35,6 +37,7 @@ namespace P06MediadoresSegurosNET.Tests
                     });
                 Assert.Equal(paginas, String.Join("|", vistas));
                 Assert.True(conNif);
+                Assert.True(abierta.IsDisposed);
             }
         }
 
@@ -58,7 +61,15 @@ namespace P06MediadoresSegurosNET.Tests
             using (Form2 f2 = Ayuda.Formulario("AF"))
             {
                 Ayuda.Cabecera(f2, "AF");
-                String informe = Ayuda.Informe(f2);
+                String informe = null;
+                Form visor = null;
+                Ayuda.Mensajes(delegate { Ayuda.Control<Button>(f2, "btnImprimir").PerformClick(); }, DialogResult.OK,
+                    delegate(Form f)
+                    {
+                        visor = f;
+                        informe = Ayuda.Control<TextBox>(f, "txtInforme").Text;
+                    });
+                Assert.True(visor.IsDisposed);
                 Assert.Contains("claveInscrip: AF-1234EUS", informe);
                 Assert.Contains("ejercicio: " + (DateTime.Now.Year - 1), informe);
                 Assert.Contains("tipoPer: F", informe);
