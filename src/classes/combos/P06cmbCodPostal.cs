@@ -87,6 +87,18 @@ namespace P06MediadoresSegurosNET.classes.combos
             String strCodPost = codPost.CodPostNum;
             fila["Descripcion"] = strCodPost;
         }
+
+        protected override void ValidarCodigo()
+        {
+            // A postal code is its own description, so it is looked up among its locality's codes.
+            String strCodPost = "";
+            foreach (bd.FCAs.CodPostal codPost in AccesoBdFCAs.obtenerCodPostales(_comboLocalidad.ComboMunicipio.ComboProvincia.Codigo.ToString(), _comboLocalidad.ComboMunicipio.Codigo.ToString(), _comboLocalidad.Codigo.ToString()))
+            {
+                if (codPost.CodPostNum == CodigoValidar.ToString())
+                    strCodPost = codPost.CodPostNum;
+            }
+            ComprobarValidacion(strCodPost == "" ? Constantes.NoExiste : null, Constantes.NoExiste, strCodPost);
+        }
         #endregion
         #region Dispose
         protected override void Dispose(bool disposing)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using P06MediadoresSegurosNET.classes.basePresentacion;
 using P06MediadoresSegurosNET.classes.bd;
 using P06MediadoresSegurosNET.classes.bd.FCAs;
+using P06MediadoresSegurosNET.classes.util;
 using P06MediadoresSegurosNET.classes.log;
 
 namespace P06MediadoresSegurosNET.classes.combos
@@ -105,6 +106,12 @@ namespace P06MediadoresSegurosNET.classes.combos
 			string strDescripcion = localidad.NomLocalid;
 			fila["Descripcion"] = strDescripcion;
 
+        }
+
+        protected override void ValidarCodigo()
+        {
+			string strDescripcion = AccesoBdFCAs.obtenerDescLocalid(ComboMunicipio.ComboProvincia.Codigo.ToString(), ComboMunicipio.Codigo.ToString(), CodigoValidar.ToString());
+			ComprobarValidacion(strDescripcion == "" ? Constantes.NoExiste : null, Constantes.NoExiste, strDescripcion);
         }
 
 		#region Código generado por el Diseñador de Windows Forms

@@ -8,6 +8,7 @@ using P06MediadoresSegurosNET.classes.log;
 using P06MediadoresSegurosNET.classes.basePresentacion;
 using P06MediadoresSegurosNET.classes.bd;
 using P06MediadoresSegurosNET.classes.bd.FCAs;
+using P06MediadoresSegurosNET.classes.util;
 
 namespace P06MediadoresSegurosNET.classes.combos
 {
@@ -105,6 +106,12 @@ namespace P06MediadoresSegurosNET.classes.combos
 
             String strMunicipio = municipio.NomMunicip;
             fila["Descripcion"] = strMunicipio;
+        }
+
+        protected override void ValidarCodigo()
+        {
+            String strMunicipio = AccesoBdFCAs.obtenerDescMunicip(_comboProvincia.Codigo.ToString(), CodigoValidar.ToString());
+            ComprobarValidacion(strMunicipio == "" ? Constantes.NoExiste : null, Constantes.NoExiste, strMunicipio);
         }
         #endregion
     }

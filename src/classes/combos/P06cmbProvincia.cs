@@ -50,6 +50,12 @@ namespace P06MediadoresSegurosNET.classes.combos
             fila["Descripcion"] = desc;
         }
 
+        protected override void ValidarCodigo()
+        {
+            string desc = P06MediadoresSegurosNET.classes.bd.AccesoBdFCAs.obtenerDescProv(CodigoValidar.ToString());
+            ComprobarValidacion(desc == "" ? P06MediadoresSegurosNET.classes.util.Constantes.NoExiste : null, P06MediadoresSegurosNET.classes.util.Constantes.NoExiste, desc);
+        }
+
         protected override void Dispose(bool disposing)
         {
             // Only managed components are released, and only when called from Dispose rather than
