@@ -215,6 +215,9 @@ namespace P06MediadoresSegurosNET
                 }
                 else if (control is DataGridView)
                 {
+                    ((DataGridView)control).CellEndEdit += dgv_CodigoDeLista;
+                    ((DataGridView)control).CellLeave += dgv_CodigoDeLista;
+                    ((DataGridView)control).CellFormatting += dgv_TextoDeLista;
                     foreach (DataGridViewColumn col in ((DataGridView)control).Columns)
                     {
                         if (col is DataGridViewComboBoxColumn)
@@ -350,6 +353,40 @@ namespace P06MediadoresSegurosNET
                         Validaciones.validaCIF(dgv, c, f);
                     }
                     break;
+            }
+        }
+
+        /// <summary>
+        /// Cambia en la celda actual el texto elegido en una columna de lista por su código (ValueMember):
+        /// Mono deja el texto, y en la fila nueva no lo deja hasta después de CellEndEdit.
+        /// </summary>
+        private void dgv_CodigoDeLista(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell actual = ((DataGridView)sender).CurrentCell;
+            if (actual == null || !(actual.OwningColumn is DataGridViewComboBoxColumn))
+            {
+                return;
+            }
+            foreach (KeyValuePair<String, String> elemento in (IList<KeyValuePair<String, String>>)((DataGridViewComboBoxColumn)actual.OwningColumn).DataSource)
+            {
+                if (elemento.Value.Equals(actual.Value))
+                {
+                    actual.Value = elemento.Key;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Muestra el texto del código de una columna de lista, que Mono no busca en su lista.
+        /// </summary>
+        private void dgv_TextoDeLista(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn col = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            String texto = col == null || e.Value == null ? "" : textoDe((IList<KeyValuePair<String, String>>)col.DataSource, e.Value.ToString());
+            if (texto != "")
+            {
+                e.Value = texto;
+                e.FormattingApplied = true;
             }
         }
 
