@@ -308,6 +308,19 @@ namespace P06MediadoresSegurosNET
             {
                 return;
             }
+            if (dgv.Rows[e.RowIndex].IsNewRow)
+            {
+                // Mono: en la fila nueva CellEndEdit llega antes de guardar lo tecleado; se comprueba
+                // después, si la fila ha dejado de ser la nueva.
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (!dgv.Rows[e.RowIndex].IsNewRow)
+                    {
+                        dgv_CellEndEdit(sender, e);
+                    }
+                }));
+                return;
+            }
             int c = e.ColumnIndex;
             int f = e.RowIndex;
             switch ((String)col.Tag)

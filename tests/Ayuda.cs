@@ -110,6 +110,29 @@ namespace P06MediadoresSegurosNET.Tests
         }
 
         /// <summary>
+        /// Edits a grid cell through its editing control, as the user does: a list column by the
+        /// index of the item chosen, any other by its text. What the edit queued runs too.
+        /// </summary>
+        public static List<String> Editar(DataGridView dgv, String columna, int fila, object valor)
+        {
+            return Mensajes(delegate
+            {
+                dgv.CurrentCell = dgv[columna, fila];
+                dgv.BeginEdit(true);
+                if (valor is int)
+                {
+                    ((ComboBox)dgv.EditingControl).SelectedIndex = (int)valor;
+                }
+                else
+                {
+                    dgv.EditingControl.Text = (String)valor;
+                }
+                dgv.EndEdit();
+                Application.DoEvents();
+            });
+        }
+
+        /// <summary>
         /// Leaves a text field as the user does: its Validated check runs.
         /// </summary>
         public static List<String> Salir(Control padre, String nombre, String valor)

@@ -139,36 +139,14 @@ namespace P06MediadoresSegurosNET.Tests
             }
         }
 
-        /// <summary>
-        /// Edits a grid cell through its editing control, as the user does: a list column by the
-        /// index of the item chosen, any other by its text.
-        /// </summary>
-        private static List<String> Editar(DataGridView dgv, String columna, int fila, object valor)
-        {
-            return Ayuda.Mensajes(delegate
-            {
-                dgv.CurrentCell = dgv[columna, fila];
-                dgv.BeginEdit(true);
-                if (valor is int)
-                {
-                    ((ComboBox)dgv.EditingControl).SelectedIndex = (int)valor;
-                }
-                else
-                {
-                    dgv.EditingControl.Text = (String)valor;
-                }
-                dgv.EndEdit();
-            });
-        }
-
         [Fact]
         public void Socio_ElTipoElegidoEnLaRejillaGuardaSuCodigoYDecideElNIF()
         {
             using (Form2 f2 = Ayuda.Formulario("J"))
             {
                 DataGridView dgv = Ayuda.Control<DataGridView>(f2, "dgv02Socio");
-                Assert.Empty(Editar(dgv, "tipoPer", 0, 2));
-                Assert.Empty(Editar(dgv, "DNICIF", 0, "B12345674"));
+                Assert.Empty(Ayuda.Editar(dgv, "tipoPer", 0, 2));
+                Assert.Empty(Ayuda.Editar(dgv, "DNICIF", 0, "B12345674"));
                 Assert.Equal("B12345674", Ayuda.Celda(f2, "dgv02Socio", 0, "DNICIF"));
                 Assert.Equal(Constantes.codJ, f2.construirMediador().modelo_02.socio[0].tipoPer);
                 Assert.Equal(Constantes.txtJuridica, dgv["tipoPer", 0].FormattedValue);

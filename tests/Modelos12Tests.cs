@@ -48,6 +48,19 @@ namespace P06MediadoresSegurosNET.Tests
         }
 
         [Fact]
+        public void Sucursales_ElImporteTecleadoEnLaFilaNuevaSeQuedaYSeNormaliza()
+        {
+            using (Form2 f2 = Ayuda.Formulario("F"))
+            {
+                Ayuda.Control<TabControl>(f2, "tabModelos").SelectedIndex = 1;
+                DataGridView dgv = Ayuda.Control<DataGridView>(f2, "dgv1Sucursales");
+                Assert.Empty(Ayuda.Editar(dgv, "primasInterm", 0, "1000,5"));
+                Assert.Equal("1.000,50", Ayuda.Celda(f2, "dgv1Sucursales", 0, "primasInterm"));
+                Assert.Equal("1000.50", f2.construirMediador().modelo_1.sucursales[0].primasInterm);
+            }
+        }
+
+        [Fact]
         public void Modelo21_GuardarAbrirEImprimirPrimasDe22Y23()
         {
             using (Form2 f2 = Ayuda.Formulario("AJ"))
