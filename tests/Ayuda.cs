@@ -146,6 +146,49 @@ namespace P06MediadoresSegurosNET.Tests
         }
 
         /// <summary>
+        /// Types keys (in SendKeys' notation) as the keyboard does, one key event at a time, inside a
+        /// message loop that hands Tab to the form as the program's loop does. Mono's X11 driver
+        /// queues each as a key event for the control that has the focus; SendKeys itself sends
+        /// nothing while no window manager has made the form active.
+        /// </summary>
+        public static List<String> Teclas(Form f, String teclas)
+        {
+            return Mensajes(delegate
+            {
+                typeof(SendKeys).GetMethod("Parse", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { teclas });
+                System.Collections.Queue cola = (System.Collections.Queue)typeof(SendKeys).GetField("keys", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                MethodInfo enviar = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendInput", BindingFlags.NonPublic | BindingFlags.Static);
+                ApplicationContext bucle = new ApplicationContext();
+                Timer timer = new Timer();
+                timer.Interval = 20;
+                timer.Tick += delegate
+                {
+                    foreach (Form abierta in Application.OpenForms)
+                    {
+                        if (abierta.Modal)
+                        {
+                            return;
+                        }
+                    }
+                    if (cola.Count == 0)
+                    {
+                        // Again at each tick: a message box's loop that is ending may take the
+                        // first request.
+                        bucle.ExitThread();
+                        return;
+                    }
+                    System.Collections.Queue una = new System.Collections.Queue();
+                    una.Enqueue(cola.Dequeue());
+                    enviar.Invoke(null, new object[] { f.Handle, una });
+                };
+                timer.Start();
+                Application.Run(bucle);
+                timer.Stop();
+                timer.Dispose();
+            });
+        }
+
+        /// <summary>
         /// Chooses a code in an address combo as the user does: opens its list, picks, closes it.
         /// </summary>
         public static List<String> Elegir(Control padre, String combo, String codigo)

@@ -30,32 +30,21 @@ namespace P06MediadoresSegurosNET.Tests
             }
         }
 
-        /// <summary>
-        /// Types a code into the code box of an address combo and leaves it, as the user does.
-        /// </summary>
-        private static List<String> Teclear(Form2 f2, String combo, String codigo)
-        {
-            Control cmb = Ayuda.Control<Control>(f2, combo);
-            Ayuda.Control<P06txtCodigo>(cmb, "txtCodigo").UsuModificaCodigo = true;
-            return Ayuda.Salir(cmb, "txtCodigo", codigo);
-        }
-
         [Fact]
         public void Direccion_ElCodigoTecleadoSeBuscaAlSalirDeLaCaja()
         {
             using (Form2 f2 = Ayuda.Formulario("F"))
             {
-                Assert.Empty(Teclear(f2, "cmb01_provincia", "28"));
-                Assert.Empty(Teclear(f2, "cmb01_municipio", "079"));
-                Assert.Empty(Teclear(f2, "cmb01_localidad", "0001"));
-                Assert.Empty(Teclear(f2, "cmb01_codPostal", "28001"));
-                Assert.Equal("Madrid", Ayuda.Control<P06cmbBase>(f2, "cmb01_provincia").Descripcion);
+                P06cmbBase provincia = Ayuda.Control<P06cmbBase>(f2, "cmb01_provincia");
+                Ayuda.Control<P06txtCodigo>(provincia, "txtCodigo").Focus();
+                Assert.Empty(Ayuda.Teclas(f2, "28079{TAB}000128001"));
+                mediadorSegurosModelo_01 modelo = f2.construirMediador().modelo_01;
+                Assert.Equal(new[] { "28", "079", "0001", "28001" }, new[] { modelo.provincia, modelo.municipio, modelo.localidad, modelo.codPostal });
                 Assert.Equal("Madrid", Ayuda.Control<P06cmbBase>(f2, "cmb01_localidad").Descripcion);
-                Assert.Equal("28001", Ayuda.Control<P06cmbBase>(f2, "cmb01_codPostal").Codigo);
                 Assert.Equal(new[] { "", "28001", "28002", "28003", "28004", "28005" }, Ayuda.Elegir(f2, "cmb01_codPostal", "28002").ToArray());
 
-                Assert.Equal(new[] { Constantes.NoExiste }, Teclear(f2, "cmb01_provincia", "99"));
-                P06cmbBase provincia = Ayuda.Control<P06cmbBase>(f2, "cmb01_provincia");
+                Ayuda.Control<P06txtCodigo>(provincia, "txtCodigo").Focus();
+                Assert.Equal(new[] { Constantes.NoExiste }, Ayuda.Teclas(f2, "99"));
                 Assert.Equal("", provincia.TextoCodigo);
                 Assert.False(provincia.TieneValorConDato());
                 Assert.False(Ayuda.Control<P06cmbBase>(f2, "cmb01_municipio").Enabled);

@@ -687,10 +687,14 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
                 // Handlers are removed before being added so that running this twice does not
                 // subscribe them twice.
                 txtCodigo.Validated -= new EventHandler(txtCodigo_Validated);
+                txtCodigo.LostFocus -= new EventHandler(txtCodigo_Validated);
                 txtCodigo.EventControlCambios -= new P06txtCodigo.EventHandlerControlCambios(txtCodigo_EventControlCambios);
                 txtCodigo.EventAplicarFoco -= new P06txtCodigo.EventHandlerAplicarFoco(txtCodigo_EventAplicarFoco);
                 txtCodigo.KeyUp -= new KeyEventHandler(txtCodigo_KeyUp);
                 txtCodigo.Validated += new EventHandler(txtCodigo_Validated);
+                // Mono raises no Validated when the box is left after the focus came to it from
+                // another combo's Validated (SituarFocoComboHijo); LostFocus still comes.
+                txtCodigo.LostFocus += new EventHandler(txtCodigo_Validated);
                 txtCodigo.EventControlCambios += new P06txtCodigo.EventHandlerControlCambios(txtCodigo_EventControlCambios);
                 txtCodigo.EventAplicarFoco += new P06txtCodigo.EventHandlerAplicarFoco(txtCodigo_EventAplicarFoco);
                 txtCodigo.KeyUp += new KeyEventHandler(txtCodigo_KeyUp);
@@ -1554,14 +1558,15 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
         private void _txtCodigo_Validated()
         {
             // Validation and the cascade run only when the user typed in the code box; the flag is
-            // then cleared so the events that follow do not run them again.
+            // cleared first so the events that follow (LostFocus, Validated, the focus a message
+            // box takes) do not run them again.
             if (txtCodigo.UsuModificaCodigo)
             {
+                // Apagamos flag usuario modifica codigo, para evitar eventos posteriores encadenados.
+                this.txtCodigo.UsuModificaCodigo = false;
                 this.Codigo_Validated();
                 // Al Usuario modificar el Código, lanzar evento cambio en combo padre, si los tuviera, para carga de los hijos.
                 this.LanzarEventoComboPadreValorModificado();
-                // Apagamos flag usuario modifica codigo, para evitar eventos posteriores encadenados.
-                this.txtCodigo.UsuModificaCodigo = false;
             }
         }
 
