@@ -87,6 +87,16 @@ namespace P06MediadoresSegurosNET.Tests
             }
         }
 
+        [Fact]
+        public void Ejercicio_DeMasDeCuatroCifrasSeRechazaAlSalir()
+        {
+            using (Form2 f2 = Ayuda.Formulario("F"))
+            {
+                Assert.Equal(new[] { Constantes.alerta_0004 }, Ayuda.Salir(f2, "txtEjercicio", "20255").ToArray());
+                Assert.Equal("", Ayuda.Control<TextBox>(f2, "txtEjercicio").Text);
+            }
+        }
+
         [Theory]
         [InlineData("", "F-1234EUS", "0009")]
         [InlineData("2011", "F-1234EUS", "0029")]

@@ -52,6 +52,23 @@ namespace P06MediadoresSegurosNET.Tests
         }
 
         [Fact]
+        public void Direccion_EliminarOValidarUnCodigoNoTocaLoAjeno()
+        {
+            using (Form2 f2 = Ayuda.Formulario("F"))
+            {
+                P06cmbBase provincia = Ayuda.Control<P06cmbBase>(f2, "cmb01_provincia");
+                List<String> codigos = Ayuda.Elegir(f2, "cmb01_provincia", "28");
+                provincia.EliminarElemento("99");
+                Assert.Equal(codigos, Ayuda.Elegir(f2, "cmb01_provincia", "28"));
+
+                f2.Tag = "F";
+                Assert.Empty(Ayuda.Mensajes(delegate { provincia.ValidarCodigo("08"); }));
+                Assert.Equal("08", provincia.Codigo);
+                Assert.Equal("F", f2.Tag);
+            }
+        }
+
+        [Fact]
         public void Fisica_GuardarYAbrirDevuelveDatosYDireccion()
         {
             using (Form2 f2 = Ayuda.Formulario("RF"))
@@ -140,6 +157,29 @@ namespace P06MediadoresSegurosNET.Tests
                 Assert.Equal(Constantes.codJ, f2.construirMediador().modelo_02.socio[0].tipoPer);
                 Assert.Equal(Constantes.txtJuridica, dgv["tipoPer", 0].FormattedValue);
                 Assert.Equal(Constantes.txtJuridica, Ayuda.Impreso(Ayuda.Informe(f2), "DECCompletaModelo_02Socio", "descTipoPer"));
+            }
+        }
+
+        [Fact]
+        public void FechaYCorreo_UnValorRechazadoDevuelveVacio()
+        {
+            using (Form2 f2 = Ayuda.Formulario("F"))
+            {
+                TextBox fecha = Ayuda.Control<TextBox>(f2, "txt01_fhDoc");
+                TextBox correo = Ayuda.Control<TextBox>(f2, "txt01_email");
+                DataGridView dgv = Ayuda.Control<DataGridView>(f2, "dgv01EntVinculada");
+                fecha.Text = "32/13/2020";
+                correo.Text = "juan@correo";
+                Ayuda.Celda(f2, "dgv01EntVinculada", 0, "fhInscripEntVinc", "32/13/2020");
+                List<String> devueltos = new List<String>();
+                List<String> textos = Ayuda.Mensajes(delegate
+                {
+                    devueltos.Add(Validaciones.validaFecha(fecha));
+                    devueltos.Add(Validaciones.validaFecha(dgv, dgv.Columns["fhInscripEntVinc"].Index, 0));
+                    devueltos.Add(Validaciones.validaMail(correo));
+                });
+                Assert.Equal(new[] { Constantes.alerta_0005, Constantes.alerta_0005, Constantes.alerta_0006 }, textos.ToArray());
+                Assert.Equal(new[] { "", "", "" }, devueltos.ToArray());
             }
         }
 

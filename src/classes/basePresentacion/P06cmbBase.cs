@@ -790,18 +790,17 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
                     // The unboxing casts need the code to be a boxed int (numeric mode) or a
                     // string; a long or numeric text throws InvalidCastException.
                     if (((int)fila[0]) == ((int)codigo))
-                        break;
+                        return fila;
                 }
                 else
                 {
                     if ((string)fila[0] == ((string)codigo))
-                        break;
+                        return fila;
                 }
             }
 
-            // When no row matches, the last row visited is returned, not null; null comes back
-            // only for an empty view.
-            return fila;
+            // When no row matches, null is returned.
+            return null;
         }
 
         private void AplicarCampoSoloLectura()
@@ -1771,6 +1770,7 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
         public void ValidarCodigo(object codigo)
         {
             object tag = this.Tag;
+            object tagForm = this.ParentForm != null ? this.ParentForm.Tag : null;
             if (this.ParentForm != null)
                 this.ParentForm.Tag = Constantes.ValorTagNoAplicarControlCambios;
             // Both this control and its parent form get the no-change-tracking tag for the whole
@@ -1814,7 +1814,7 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
             cmbCombo.EndUpdate();
 
             if (this.ParentForm != null)
-                this.ParentForm.Tag = tag;
+                this.ParentForm.Tag = tagForm;
             this.Tag = tag;
         }
 

@@ -48,12 +48,12 @@ namespace P06MediadoresSegurosNET.classes.log
         {
             try
             {
-                StreamWriter stream = null;
                 // Append mode with ASCII encoding: accented characters in messages are written as
                 // '?'.
-                stream = new StreamWriter(fileName, true, Encoding.ASCII);
-                stream.Write(mensaje + "\n");
-                stream.Close();
+                using (StreamWriter stream = new StreamWriter(fileName, true, Encoding.ASCII))
+                {
+                    stream.Write(mensaje + "\n");
+                }
             } catch (Exception e)
             {
                 // A failed write never propagates; the entry goes to the console with the error

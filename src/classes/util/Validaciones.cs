@@ -548,7 +548,7 @@ namespace P06MediadoresSegurosNET.classes.util
         #region normalizaEjercicio
 
         /// <summary>
-        /// Accepts a year only if it contains four consecutive digits and parses to more than 2010.
+        /// Accepts a year only if it is four digits and parses to more than 2010.
         /// </summary>
         public static String normalizaEjercicio(TextBox txtEjerDesnormalizado)
         {
@@ -568,7 +568,7 @@ namespace P06MediadoresSegurosNET.classes.util
                     return strEjerDesnormalizado;
                 }
 
-                Match match = Regex.Match(strEjerDesnormalizado, @"\d{4}");
+                Match match = Regex.Match(strEjerDesnormalizado, @"^\d{4}$");
                 if (!match.Success)
                 {
                     MessageBox.Show(error_0004);
@@ -579,8 +579,6 @@ namespace P06MediadoresSegurosNET.classes.util
 
                 sret = strEjerDesnormalizado;
 
-                // If the text has extra characters, int.Parse fails and convertirTextoAEnt returns
-                // 0 after its own message. The value is then rejected here as well.
                 if (Validaciones.convertirTextoAEnt(sret) <= 2010)
                 {
                     MessageBox.Show(error_0039);
@@ -683,9 +681,7 @@ namespace P06MediadoresSegurosNET.classes.util
                     MessageBox.Show(error_0005);
                     txtFecha.Text = "";
                     txtFecha.Focus();
-                    // Returns the rejected text rather than "". Callers cannot tell a failure from
-                    // a success by the return value alone.
-                    return strFecha;
+                    return "";
                 }
 
                 sret = strFecha;
@@ -705,8 +701,7 @@ namespace P06MediadoresSegurosNET.classes.util
         #region validaFechaDataGridView
 
         /// <summary>
-        /// Grid variant of validaFecha; a rejected cell is cleared and the original text is
-        /// returned.
+        /// Grid variant of validaFecha; a rejected cell is cleared and "" is returned.
         /// </summary>
         public static String validaFecha(DataGridView dgv, int indiceColum, int indiceFila)
         {
@@ -736,7 +731,7 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     MessageBox.Show(error_0005);
                     dgv[indiceColum, indiceFila].Value = "";
-                    return strFecha;
+                    return "";
                 }
 
                 sret = strFecha;
@@ -783,7 +778,7 @@ namespace P06MediadoresSegurosNET.classes.util
                     MessageBox.Show(error_0006);
                     txtMail.Text = "";
                     txtMail.Focus();
-                    return strMail;
+                    return "";
                 }
 
                 sret = strMail;
