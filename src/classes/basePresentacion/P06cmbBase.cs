@@ -1324,7 +1324,7 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
             establecerCursor(System.Windows.Forms.Cursors.WaitCursor);
             _refrescarDatos = true;
 
-            P06datarowCombo recogerResultado = (P06datarowCombo)ObtenerFilaSeleccionadaDelPadre();
+            P06datarowCombo recogerResultado = ObtenerFilaSeleccionadaDelPadre();
 
             if (!seleccionLibre)
             {

@@ -105,9 +105,9 @@ namespace P06MediadoresSegurosNET.classes.util
                     {
                         // The value is clamped to the maximum rather than cleared, and focus is
                         // returned so the user sees it.
-                        MessageBox.Show(error_0002 + Convert.ToDouble(maximo).ToString("N"));
+                        MessageBox.Show(error_0002 + maximo.ToString("N"));
                         txtNumDesnormalizado.Focus();
-                        sret = Convert.ToDouble(maximo).ToString("N");
+                        sret = maximo.ToString("N");
                     }
                     else
                     {
@@ -235,9 +235,9 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     if (Convert.ToDouble(sret) > maximo)
                     {
-                        MessageBox.Show(error_0002 + Convert.ToDouble(maximo).ToString("N"));
+                        MessageBox.Show(error_0002 + maximo.ToString("N"));
                         txtNumDesnormalizado.Focus();
-                        sret = Convert.ToDouble(maximo).ToString("N");
+                        sret = maximo.ToString("N");
                     }
                     else
                     {
@@ -349,8 +349,8 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     if (Convert.ToDouble(sret) > maximo)
                     {
-                        MessageBox.Show(error_0002 + Convert.ToDouble(maximo).ToString("N"));
-                        sret = Convert.ToDouble(maximo).ToString("N");
+                        MessageBox.Show(error_0002 + maximo.ToString("N"));
+                        sret = maximo.ToString("N");
                     }
                     else
                     {
@@ -419,7 +419,6 @@ namespace P06MediadoresSegurosNET.classes.util
                     parteEntera = sret;
                 }
 
-                sret = parteEntera;
                 // TrimStart on "0" or "000" yields "", so a zero value ends up as an empty box.
                 sret = parteEntera.TrimStart('0'); // eliminamos ceros por la izquierda
 
@@ -483,7 +482,6 @@ namespace P06MediadoresSegurosNET.classes.util
                     parteEntera = sret;
                 }
 
-                sret = parteEntera;
                 sret = parteEntera.TrimStart('0'); // eliminamos ceros por la izquierda
 
             }
@@ -612,7 +610,7 @@ namespace P06MediadoresSegurosNET.classes.util
             {
                 // long.Parse also accepts surrounding whitespace and a leading sign, so "-12"
                 // counts as numeric.
-                long result = long.Parse(cadena2);
+                long.Parse(cadena2);
             }
             catch (Exception exception)
             {
@@ -1039,13 +1037,12 @@ namespace P06MediadoresSegurosNET.classes.util
                 int i;
                 int aux;
                 // Digits at indices 0, 2, 4 and 6 are doubled and their two digits added, so 7
-                // gives 14, which adds 1+4=5. aux/10 is already integer division, so the Floor
-                // does not change it.
+                // gives 14, which adds 1+4=5.
                 for (i = 0; i <= 6; i = i + 2)
                 {
                     aux = int.Parse(digitosPares.Substring(i, 1)) * 2;
                     sumaPares = sumaPares + aux % 10;
-                    sumaPares = sumaPares + Convert.ToInt32(System.Math.Floor(Convert.ToDouble(aux / 10)));
+                    sumaPares = sumaPares + aux / 10;
                 }
                 String letraCIF = strCIF.Substring(0, 1).ToUpper();
                 String digitoControl = strCIF.Substring(8, 1);
@@ -1164,7 +1161,7 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     aux = int.Parse(digitosPares.Substring(i, 1)) * 2;
                     sumaPares = sumaPares + aux % 10;
-                    sumaPares = sumaPares + Convert.ToInt32(System.Math.Floor(Convert.ToDouble(aux / 10)));
+                    sumaPares = sumaPares + aux / 10;
                 }
                 String letraCIF = strCIF.Substring(0, 1).ToUpper();
                 String digitoControl = strCIF.Substring(8, 1);
@@ -1279,7 +1276,7 @@ namespace P06MediadoresSegurosNET.classes.util
 
                 // The eight digits mod 23 index the letter table. For example, 12345678 % 23 = 14,
                 // which gives "Z".
-                String letraCalculada = letras[Convert.ToInt32(@numeros) % 23].ToString();
+                String letraCalculada = letras[Convert.ToInt32(numeros) % 23].ToString();
 
                 if (letra != letraCalculada)
                 {
@@ -1368,7 +1365,7 @@ namespace P06MediadoresSegurosNET.classes.util
                 String numeros = strNIF.Substring(0, 8);
                 String letra = strNIF.Substring(8, 1);
 
-                String letraCalculada = letras[Convert.ToInt32(@numeros) % 23].ToString();
+                String letraCalculada = letras[Convert.ToInt32(numeros) % 23].ToString();
 
                 if (letra != letraCalculada)
                 {
