@@ -1665,9 +1665,8 @@ namespace P06MediadoresSegurosNET.classes.basePresentacion
 
         private bool TieneValorNulo()
         {
-            // This compares with the literal "-1" rather than the configured null constants, so a
-            // code that is a different null marker is not treated as empty here.
-            if (_codigo == null || (_codigo + "") == "-1")
+            // Only NumeroNull counts here: a code equal to CadenaNull is not treated as empty.
+            if (_codigo == null || (_codigo + "") == Constantes.NumeroNull + "")
                 return true;
 
             return false;

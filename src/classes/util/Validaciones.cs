@@ -520,7 +520,7 @@ namespace P06MediadoresSegurosNET.classes.util
                     return strTlfnoDesnormalizado;
                 }
 
-                Match match = Regex.Match(strTlfnoDesnormalizado, @"\d{9}");
+                Match match = Regex.Match(strTlfnoDesnormalizado, @"\d{" + Constantes.longTlfno + "}");
                 if (!match.Success)
                 {
                     MessageBox.Show(error_0003);
