@@ -877,7 +877,7 @@ namespace P06MediadoresSegurosNET.classes.util
 
         #endregion
 
-        #region desformatearNumDecimal
+        #region convertirTextoANum
 
         /// <summary>
         /// Parses with the current culture. Empty or null input gives 0, and so does a parse
@@ -910,7 +910,7 @@ namespace P06MediadoresSegurosNET.classes.util
 
         #endregion
 
-        #region desformatearNumEntero
+        #region convertirTextoAEnt
 
         /// <summary>
         /// Empty, null or unparsable input gives 0. normalizaEjercicio relies on that 0 to reject
