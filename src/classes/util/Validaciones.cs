@@ -35,7 +35,7 @@ namespace P06MediadoresSegurosNET.classes.util
             String LOG_RUTINA = "Validaciones.cs - normalizaNumero: ";
             String LOG_ERROR = " ERROR: [";
 
-            String strCostes = "";
+            String strDecimales = "";
 
             try
             {
@@ -58,22 +58,22 @@ namespace P06MediadoresSegurosNET.classes.util
                     // Como mínimo tengo una coma
                     if (strNumDesnormalizado.IndexOf(",") == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = "00";
+                        strDecimales = "00";
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 1 == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 2 <= strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
 
                     }
 
                     // A decimal part taken just after a comma can still contain a second comma or
                     // a dot. Stripping them keeps only digits.
-                    strCostes = strCostes.Replace(",", "");
-                    strCostes = strCostes.Replace(".", "");
+                    strDecimales = strDecimales.Replace(",", "");
+                    strDecimales = strDecimales.Replace(".", "");
 
                 }
 
@@ -89,13 +89,13 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     parteEntera = sret;
                 }
-                if (strCostes.Equals(""))
+                if (strDecimales.Equals(""))
                 {
                     sret = parteEntera + "," + "00";
                 }
                 else
                 {
-                    sret = parteEntera + "," + strCostes;
+                    sret = parteEntera + "," + strDecimales;
                 }
 
                 // compruebo si existe un máximo establecido y lo validamos
@@ -162,7 +162,7 @@ namespace P06MediadoresSegurosNET.classes.util
             String LOG_RUTINA = "Validaciones.cs - normalizaNumero: ";
             String LOG_ERROR = " ERROR: [";
 
-            String strCostes = "";
+            String strDecimales = "";
 
             try
             {
@@ -194,20 +194,20 @@ namespace P06MediadoresSegurosNET.classes.util
                     // Como mínimo tengo una coma
                     if (strNumDesnormalizado.IndexOf(",") == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = "00";
+                        strDecimales = "00";
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 1 == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 2 <= strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
 
                     }
 
-                    strCostes = strCostes.Replace(",", "");
-                    strCostes = strCostes.Replace(".", "");
+                    strDecimales = strDecimales.Replace(",", "");
+                    strDecimales = strDecimales.Replace(".", "");
 
                 }
 
@@ -221,13 +221,13 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     parteEntera = sret;
                 }
-                if (strCostes.Equals(""))
+                if (strDecimales.Equals(""))
                 {
                     sret = parteEntera + "," + "00";
                 }
                 else
                 {
-                    sret = parteEntera + "," + strCostes;
+                    sret = parteEntera + "," + strDecimales;
                 }
 
                 // compruebo si existe un máximo establecido y lo validamos
@@ -288,7 +288,7 @@ namespace P06MediadoresSegurosNET.classes.util
             String LOG_RUTINA = "Validaciones.cs - normalizaNumero: ";
             String LOG_ERROR = " ERROR: [";
 
-            String strCostes = "";
+            String strDecimales = "";
 
             try
             {
@@ -309,20 +309,20 @@ namespace P06MediadoresSegurosNET.classes.util
                     // Como mínimo tengo una coma
                     if (strNumDesnormalizado.IndexOf(",") == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = "00";
+                        strDecimales = "00";
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 1 == strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 1);
                     }
                     else if (strNumDesnormalizado.IndexOf(",") + 2 <= strNumDesnormalizado.Length - 1)
                     {
-                        strCostes = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
+                        strDecimales = strNumDesnormalizado.Substring(strNumDesnormalizado.IndexOf(",") + 1, 2);
 
                     }
 
-                    strCostes = strCostes.Replace(",", "");
-                    strCostes = strCostes.Replace(".", "");
+                    strDecimales = strDecimales.Replace(",", "");
+                    strDecimales = strDecimales.Replace(".", "");
 
                 }
 
@@ -336,13 +336,13 @@ namespace P06MediadoresSegurosNET.classes.util
                 {
                     parteEntera = sret;
                 }
-                if (strCostes.Equals(""))
+                if (strDecimales.Equals(""))
                 {
                     sret = parteEntera + "," + "00";
                 }
                 else
                 {
-                    sret = parteEntera + "," + strCostes;
+                    sret = parteEntera + "," + strDecimales;
                 }
                 // compruebo si existe un máximo establecido y lo validamos
                 if (maximo != 0)
